@@ -1,0 +1,60 @@
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+
+namespace Plugin_Covid
+{
+    internal static class Crypto
+    {
+        public static object EncryptText(string strText, string strPwd)
+        {
+            int i;
+            int rtnStr;
+            string EncryptText = null;
+
+            strPwd = Strings.UCase(strPwd);
+
+            if (Strings.Len(strPwd) > 0)
+            {
+                int lngLen = Strings.Len(strText);
+                for (i = 1; i <= lngLen; i++)
+                {
+                    rtnStr = Strings.Asc(Strings.Mid(strText, i, 1));
+                    rtnStr = rtnStr + Strings.Asc(Strings.Mid(strPwd, (i % Strings.Len(strPwd)) + 1, 1));
+                    EncryptText = EncryptText + Strings.Chr(rtnStr & 255).ToString();
+                }
+            }
+            else
+            {
+                EncryptText = strText;
+            }
+
+            return EncryptText;
+        }
+
+        public static object DecryptText(string strText, string strPwd)
+        {
+            int i;
+            int rtnStr;
+            string DecryptText = null;
+
+            strPwd = Strings.UCase(strPwd);
+
+            if (Strings.Len(strPwd) > 0)
+            {
+                int lngLen = Strings.Len(strText);
+                for (i = 1; i <= lngLen; i++)
+                {
+                    rtnStr = Strings.Asc(Strings.Mid(strText, i, 1));
+                    rtnStr = rtnStr - Strings.Asc(Strings.Mid(strPwd, (i % Strings.Len(strPwd)) + 1, 1));
+                    DecryptText = DecryptText + Strings.Chr(rtnStr & 255).ToString();
+                }
+            }
+            else
+            {
+                DecryptText = strText;
+            }
+
+            return DecryptText;
+        }
+    }
+}
