@@ -5,7 +5,7 @@ namespace Plugin_Covid
 {
     internal static class Crypto
     {
-        public static object EncryptText(string strText, string strPwd)
+        public static string EncryptText(string strText, string strPwd)
         {
             int i;
             int rtnStr;
@@ -31,7 +31,7 @@ namespace Plugin_Covid
             return EncryptText;
         }
 
-        public static object DecryptText(string strText, string strPwd)
+        public static string DecryptText(string strText, string strPwd)
         {
             int i;
             int rtnStr;

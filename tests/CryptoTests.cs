@@ -15,7 +15,7 @@ namespace Plugin_Covid.Tests
         {
             Assert.Equal("012", Crypto.DecryptText("rts", "abc"));
             string text = "Covid-19 Patient";
-            Assert.Equal(text, Crypto.DecryptText((string)Crypto.EncryptText(text, "pw"), "pw"));
+            Assert.Equal(text, Crypto.DecryptText(Crypto.EncryptText(text, "pw"), "pw"));
         }
 
         [Fact]
