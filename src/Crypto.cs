@@ -7,7 +7,7 @@ namespace Plugin_Covid
         public static string EncryptText(string strText, string strPwd)
         {
             int i;
-            int rtnStr;
+            int charCode;
             string EncryptText = null;
 
             strPwd = Strings.UCase(strPwd);
@@ -17,9 +17,9 @@ namespace Plugin_Covid
                 int lngLen = Strings.Len(strText);
                 for (i = 1; i <= lngLen; i++)
                 {
-                    rtnStr = Strings.Asc(Strings.Mid(strText, i, 1));
-                    rtnStr = rtnStr + Strings.Asc(Strings.Mid(strPwd, (i % Strings.Len(strPwd)) + 1, 1));
-                    EncryptText = EncryptText + Strings.Chr(rtnStr & 255).ToString();
+                    charCode = Strings.Asc(Strings.Mid(strText, i, 1));
+                    charCode = charCode + Strings.Asc(Strings.Mid(strPwd, (i % Strings.Len(strPwd)) + 1, 1));
+                    EncryptText = EncryptText + Strings.Chr(charCode & 255).ToString();
                 }
             }
             else
@@ -33,7 +33,7 @@ namespace Plugin_Covid
         public static string DecryptText(string strText, string strPwd)
         {
             int i;
-            int rtnStr;
+            int charCode;
             string DecryptText = null;
 
             strPwd = Strings.UCase(strPwd);
@@ -43,9 +43,9 @@ namespace Plugin_Covid
                 int lngLen = Strings.Len(strText);
                 for (i = 1; i <= lngLen; i++)
                 {
-                    rtnStr = Strings.Asc(Strings.Mid(strText, i, 1));
-                    rtnStr = rtnStr - Strings.Asc(Strings.Mid(strPwd, (i % Strings.Len(strPwd)) + 1, 1));
-                    DecryptText = DecryptText + Strings.Chr(rtnStr & 255).ToString();
+                    charCode = Strings.Asc(Strings.Mid(strText, i, 1));
+                    charCode = charCode - Strings.Asc(Strings.Mid(strPwd, (i % Strings.Len(strPwd)) + 1, 1));
+                    DecryptText = DecryptText + Strings.Chr(charCode & 255).ToString();
                 }
             }
             else
