@@ -8,7 +8,7 @@ namespace Plugin_Covid
         {
             int i;
             int charCode;
-            string EncryptText = null;
+            string result = null;
 
             strPwd = Strings.UCase(strPwd);
 
@@ -19,22 +19,22 @@ namespace Plugin_Covid
                 {
                     charCode = Strings.Asc(Strings.Mid(strText, i, 1));
                     charCode = charCode + Strings.Asc(Strings.Mid(strPwd, (i % Strings.Len(strPwd)) + 1, 1));
-                    EncryptText = EncryptText + Strings.Chr(charCode & 255).ToString();
+                    result = result + Strings.Chr(charCode & 255).ToString();
                 }
             }
             else
             {
-                EncryptText = strText;
+                result = strText;
             }
 
-            return EncryptText;
+            return result;
         }
 
         public static string DecryptText(string strText, string strPwd)
         {
             int i;
             int charCode;
-            string DecryptText = null;
+            string result = null;
 
             strPwd = Strings.UCase(strPwd);
 
@@ -45,15 +45,15 @@ namespace Plugin_Covid
                 {
                     charCode = Strings.Asc(Strings.Mid(strText, i, 1));
                     charCode = charCode - Strings.Asc(Strings.Mid(strPwd, (i % Strings.Len(strPwd)) + 1, 1));
-                    DecryptText = DecryptText + Strings.Chr(charCode & 255).ToString();
+                    result = result + Strings.Chr(charCode & 255).ToString();
                 }
             }
             else
             {
-                DecryptText = strText;
+                result = strText;
             }
 
-            return DecryptText;
+            return result;
         }
     }
 }
