@@ -19,7 +19,7 @@ namespace Plugin_Covid
                 {
                     charCode = Strings.Asc(Strings.Mid(strText, i, 1));
                     charCode = charCode + Strings.Asc(Strings.Mid(strPwd, (i % Strings.Len(strPwd)) + 1, 1));
-                    result = result + Strings.Chr(charCode & 255).ToString();
+                    result = result + Strings.Chr(charCode & 255);
                 }
             }
             else
@@ -45,7 +45,7 @@ namespace Plugin_Covid
                 {
                     charCode = Strings.Asc(Strings.Mid(strText, i, 1));
                     charCode = charCode - Strings.Asc(Strings.Mid(strPwd, (i % Strings.Len(strPwd)) + 1, 1));
-                    result = result + Strings.Chr(charCode & 255).ToString();
+                    result = result + Strings.Chr(charCode & 255);
                 }
             }
             else
